@@ -151,6 +151,8 @@ namespace TestWebServiceUI
         // A saved (0, 0) for the main form means "no saved position". The designer's CenterScreen
         // placement is then kept, so a form really closed at the screen's top-left corner reopens
         // centred.
+        // Manual placement keeps CenterScreen from moving the form once Load has run.
+        this.StartPosition = FormStartPosition.Manual;
         this.Location = new Point(Properties.Settings.Default.MainFormX,
                                   Properties.Settings.Default.MainFormY);
       }

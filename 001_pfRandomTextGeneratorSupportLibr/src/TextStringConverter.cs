@@ -26,6 +26,7 @@ namespace pfRandomTextGeneratorSupportLibrary {
 				doc = new GemBox.Document.DocumentModel ();
 				doc.Content.Start.LoadText (textString);
 				doc.Save (pdfStream, GemBox.Document.SaveOptions.PdfDefault);
+				pdfStream.Position = 0;
 			} catch (Exception ex) {
 				// Clearing the builder stops a message from an earlier failed conversion being
 				// prepended to this one.

@@ -116,7 +116,7 @@ namespace TestWebServiceUI
       this.chkEraseOutputBeforeEachTest.TabIndex = 16;
       this.chkEraseOutputBeforeEachTest.Text = "Erase Output Before Each Test is Run";
       this.chkEraseOutputBeforeEachTest.UseVisualStyleBackColor = true;
-      this.chkEraseOutputBeforeEachTest.CheckedChanged += new System.EventHandler(this.chkEraseOutputLogBeforeEachRun_CheckedChanged);
+      this.chkEraseOutputBeforeEachTest.CheckedChanged += new System.EventHandler(this.chkEraseOutputBeforeEachTest_CheckedChanged);
       // 
       // grpTestsToRun
       // 
@@ -474,7 +474,7 @@ namespace TestWebServiceUI
       this.cmdRunTests.TabIndex = 14;
       this.cmdRunTests.Text = "&Run Tests";
       this.cmdRunTests.UseVisualStyleBackColor = true;
-      this.cmdRunTests.Click += new System.EventHandler(this.cmdRunTest_Click);
+      this.cmdRunTests.Click += new System.EventHandler(this.cmdRunTests_Click);
       // 
       // cmdExit
       // 

@@ -53,7 +53,7 @@ namespace TestWebServiceUI
       CloseForm();
     }
 
-    private void cmdRunTest_Click(object sender, EventArgs e)
+    private void cmdRunTests_Click(object sender, EventArgs e)
     {
       RunTests();
     }
@@ -157,7 +157,7 @@ namespace TestWebServiceUI
                                   Properties.Settings.Default.MainFormY);
       }
 
-      // === WebMessageLog location and size
+      // === MessageLog location and size
       if ((Properties.Settings.Default.MessageLogX != 0) ||
           (Properties.Settings.Default.MessageLogY != 0))
       {
@@ -636,7 +636,7 @@ namespace TestWebServiceUI
       SetFormControlsVisibility();
     }
 
-    private void chkEraseOutputLogBeforeEachRun_CheckedChanged(object sender, EventArgs e)
+    private void chkEraseOutputBeforeEachTest_CheckedChanged(object sender, EventArgs e)
     {
       SetMultipleRunsSeparatorVisibility();
     }
@@ -920,7 +920,7 @@ namespace TestWebServiceUI
     /// </summary>
     private void SaveScreenLocations()
     {
-      // === WebMessageLog location and size
+      // === MessageLog location and size
       Properties.Settings.Default["MessageLogX"] = Program._messageLog.Form.Location.X;
       Properties.Settings.Default["MessageLogY"] = Program._messageLog.Form.Location.Y;
       Properties.Settings.Default["MessageLogWidth"] = Program._messageLog.Form.Width;
@@ -942,7 +942,7 @@ namespace TestWebServiceUI
     /// </summary>
     private void RestoreDefaultScreenLocations()
     {
-      // === WebMessageLog location and size
+      // === MessageLog location and size
       Program._messageLog.Form.Location = new Point(0, 0);
       Program._messageLog.Form.Width = Properties.Settings.Default.MessageLogDefaultWidth;
       Program._messageLog.Form.Height = Properties.Settings.Default.MessageLogDefaultHeight;

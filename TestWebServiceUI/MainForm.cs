@@ -659,14 +659,7 @@ namespace TestWebServiceUI
     /// </summary>
     private void EnableFormControls()
     {
-      TextBox txtBox;
-      CheckBox chkBox;
-      Button cmdButn;
       MenuStrip menuStrip;
-      GroupBox groupBox;
-      Panel panel;
-      ListBox listBox;
-      ComboBox comboBox;
 
       // Only direct children of the form are visited, and a control matching several type checks
       // is simply enabled more than once.
@@ -682,38 +675,31 @@ namespace TestWebServiceUI
         }
         if (ctl is TextBox)
         {
-          txtBox = (TextBox)ctl;
           ctl.Enabled = true;
         }
         if (ctl is CheckBox)
         {
-          chkBox = (CheckBox)ctl;
-          chkBox.Enabled = true;
+          ctl.Enabled = true;
         }
         if (ctl is Button)
         {
-          cmdButn = (Button)ctl;
-          cmdButn.Enabled = true;
+          ctl.Enabled = true;
         }
         if (ctl is GroupBox)
         {
-          groupBox = (GroupBox)ctl;
-          groupBox.Enabled = true;
+          ctl.Enabled = true;
         }
         if (ctl is Panel)
         {
-          panel = (Panel)ctl;
-          panel.Enabled = true;
+          ctl.Enabled = true;
         }
         if (ctl is ListBox)
         {
-          listBox = (ListBox)ctl;
-          listBox.Enabled = true;
+          ctl.Enabled = true;
         }
         if (ctl is ComboBox)
         {
-          comboBox = (ComboBox)ctl;
-          comboBox.Enabled = true;
+          ctl.Enabled = true;
         }
       }
 
@@ -724,14 +710,7 @@ namespace TestWebServiceUI
     /// </summary>
     private void DisableFormControls()
     {
-      TextBox txtBox;
-      CheckBox chkBox;
-      Button cmdButn;
       MenuStrip menuStrip;
-      GroupBox groupBox;
-      Panel panel;
-      ListBox listBox;
-      ComboBox comboBox;
 
       // Only direct children of the form are visited. Disabling grpTestsToRun blocks input to
       // everything inside it without changing those controls' own Enabled values.
@@ -747,38 +726,31 @@ namespace TestWebServiceUI
         }
         if (ctl is TextBox)
         {
-          txtBox = (TextBox)ctl;
           ctl.Enabled = false;
         }
         if (ctl is CheckBox)
         {
-          chkBox = (CheckBox)ctl;
-          chkBox.Enabled = false;
+          ctl.Enabled = false;
         }
         if (ctl is Button)
         {
-          cmdButn = (Button)ctl;
-          cmdButn.Enabled = false;
+          ctl.Enabled = false;
         }
         if (ctl is GroupBox)
         {
-          groupBox = (GroupBox)ctl;
-          groupBox.Enabled = false;
+          ctl.Enabled = false;
         }
         if (ctl is Panel)
         {
-          panel = (Panel)ctl;
-          panel.Enabled = false;
+          ctl.Enabled = false;
         }
         if (ctl is ListBox)
         {
-          listBox = (ListBox)ctl;
-          listBox.Enabled = false;
+          ctl.Enabled = false;
         }
         if (ctl is ComboBox)
         {
-          comboBox = (ComboBox)ctl;
-          comboBox.Enabled = false;
+          ctl.Enabled = false;
         }
       }
 

@@ -200,8 +200,10 @@ namespace ProjectTests
       Assert.Equal(new System.Drawing.Point(120, 110), _form.Location);
 
       Click("cmdResetForm");
-      Assert.Equal(new System.Drawing.Rectangle(0, 0, 640, 480), Program._messageLog.Form.Bounds);
-      Assert.Equal(0, TestWebServiceUI.Properties.Settings.Default.MainFormX);
+      TestWebServiceUI.Properties.Settings settings = TestWebServiceUI.Properties.Settings.Default;
+      Assert.Equal(new System.Drawing.Rectangle(0, 0, settings.MessageLogDefaultWidth, settings.MessageLogDefaultHeight),
+                   Program._messageLog.Form.Bounds);
+      Assert.Equal(0, settings.MainFormX);
     }
 
     [Fact]

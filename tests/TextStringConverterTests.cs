@@ -7,7 +7,7 @@ namespace ProjectTests
   public class TextStringConverterTests
   {
     /// <summary>
-    /// L1: the conversion ends in the licence refusal, and a second failure carries no text of the first.
+    /// The conversion ends in the licence refusal, and a second failure carries no text of the first.
     /// </summary>
     [Fact]
     public void ToPDFMemoryStream_PassesOnTheLicenceRefusal()
